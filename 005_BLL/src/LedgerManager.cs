@@ -1,0 +1,34 @@
+using System.Collections.Generic;
+using BLL.Model;
+using BLL.Model.Repositories;
+
+
+namespace BLL
+{
+    public class LedgerManager
+    {
+        private ILedgerManager _dalLedgerManager = null;
+
+        /// <summary>
+        /// The repository given here serves every ledger lookup.
+        /// </summary>
+        public LedgerManager(ILedgerManager dalLedgerManager)
+        {
+            _dalLedgerManager = dalLedgerManager;
+        }
+
+        /// <summary>
+        /// Passes both ids unchanged to the repository and returns its sequence as-is, without
+        /// filtering, copying or null checks.
+        /// </summary>
+        public IEnumerable<Ledger> GetLedgerBook(int projectId, int headId)
+        {
+            return _dalLedgerManager.GetLedger(projectId, headId);
+        }
+
+        public bool IsRecordFound(int projectId, int headId)
+        {
+            return true;
+        }
+    }
+}
