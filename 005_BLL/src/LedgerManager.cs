@@ -1,6 +1,7 @@
 using System.Collections.Generic;
 using BLL.Model;
 using BLL.Model.Repositories;
+using Model;
 
 
 namespace BLL
@@ -29,6 +30,14 @@ namespace BLL
         public bool IsRecordFound(int projectId, int headId)
         {
             return true;
+        }
+
+        /// <summary>
+        /// The ledger of a project and category by their names, as the data layer's facade reads it.
+        /// </summary>
+        public static IEnumerable<Ledger> GetLedger(string projectName, string categoryName)
+        {
+            return DAL.Facade.GetSingleLedger(projectName, categoryName);
         }
     }
 }

@@ -5,10 +5,10 @@ namespace SQL2K8
     /// <summary>
     /// No Metadata Documentation available.
     /// </summary>
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="SmartAccountModel", Name="BankRecord")]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="SmartAccountModel", Name="BankRecord")]
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
     [global::System.Serializable()]
-    public partial class BankRecord : global::System.Data.Objects.DataClasses.EntityObject
+    public partial class BankRecord : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         #region Factory Method
         /// <summary>
@@ -32,7 +32,7 @@ namespace SQL2K8
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMember()]
         public global::System.Int32 ID
         {
@@ -46,7 +46,7 @@ namespace SQL2K8
                 {
                     OnIDChanging(value);
                     ReportPropertyChanging("ID");
-                    _ID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _ID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("ID");
                     OnIDChanged();
                 }
@@ -59,7 +59,7 @@ namespace SQL2K8
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMember()]
         public global::System.Int32 RecordID
         {
@@ -71,7 +71,7 @@ namespace SQL2K8
             {
                 OnRecordIDChanging(value);
                 ReportPropertyChanging("RecordID");
-                _RecordID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _RecordID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("RecordID");
                 OnRecordIDChanged();
             }
@@ -83,7 +83,7 @@ namespace SQL2K8
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMember()]
         public global::System.String ChequeNo
         {
@@ -95,7 +95,7 @@ namespace SQL2K8
             {
                 OnChequeNoChanging(value);
                 ReportPropertyChanging("ChequeNo");
-                _ChequeNo = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                _ChequeNo = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                 ReportPropertyChanged("ChequeNo");
                 OnChequeNoChanged();
             }
@@ -107,7 +107,7 @@ namespace SQL2K8
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMember()]
         public global::System.String BankName
         {
@@ -119,7 +119,7 @@ namespace SQL2K8
             {
                 OnBankNameChanging(value);
                 ReportPropertyChanging("BankName");
-                _BankName = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _BankName = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("BankName");
                 OnBankNameChanged();
             }
@@ -131,7 +131,7 @@ namespace SQL2K8
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMember()]
         public global::System.String Branch
         {
@@ -143,7 +143,7 @@ namespace SQL2K8
             {
                 OnBranchChanging(value);
                 ReportPropertyChanging("Branch");
-                _Branch = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _Branch = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("Branch");
                 OnBranchChanged();
             }
@@ -155,7 +155,7 @@ namespace SQL2K8
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMember()]
         public global::System.Nullable<global::System.DateTime> ChequeDate
         {
@@ -167,7 +167,7 @@ namespace SQL2K8
             {
                 OnChequeDateChanging(value);
                 ReportPropertyChanging("ChequeDate");
-                _ChequeDate = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _ChequeDate = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("ChequeDate");
                 OnChequeDateChanged();
             }
@@ -184,18 +184,18 @@ namespace SQL2K8
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("SmartAccountModel", "FK_BankRecord_Record", "Record")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("SmartAccountModel", "FK_BankRecord_Record", "Record")]
         [global::System.Runtime.Serialization.DataMember()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         public Record Record
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Record>("SmartAccountModel.FK_BankRecord_Record", "Record").Value;
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Record>("SmartAccountModel.FK_BankRecord_Record", "Record").Value;
             }
             set
             {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Record>("SmartAccountModel.FK_BankRecord_Record", "Record").Value = value;
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Record>("SmartAccountModel.FK_BankRecord_Record", "Record").Value = value;
             }
         }
         /// <summary>
@@ -203,17 +203,17 @@ namespace SQL2K8
         /// </summary>
         [global::System.ComponentModel.Browsable(false)]
         [global::System.Runtime.Serialization.DataMember()]
-        public global::System.Data.Objects.DataClasses.EntityReference<Record> RecordReference
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<Record> RecordReference
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Record>("SmartAccountModel.FK_BankRecord_Record", "Record");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Record>("SmartAccountModel.FK_BankRecord_Record", "Record");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<Record>("SmartAccountModel.FK_BankRecord_Record", "Record", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<Record>("SmartAccountModel.FK_BankRecord_Record", "Record", value);
                 }
             }
         }

@@ -1,0 +1,6 @@
+namespace BLL.Model.Voucher
+{
+    public class MassVoucher : VoucherBase
+    {
+    }
+}
