@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using System.Linq;
 using BLL.Model;
 using BLL.Model.Repositories;
 using Model;
@@ -29,7 +30,7 @@ namespace BLL
 
         public bool IsRecordFound(int projectId, int headId)
         {
-            return true;
+            return _dalLedgerManager.GetLedger(projectId, headId).Any();
         }
 
         /// <summary>

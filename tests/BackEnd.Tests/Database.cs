@@ -33,4 +33,9 @@ namespace BackEnd.Tests
     {
         public DalDatabase() : base("SmartAccount.db", "SmartAccount.sql") { }
     }
+
+    public class Sql2k8Database : Database
+    {
+        public Sql2k8Database() : base("SQL2K8.db", "SQL2K8.sql") { }
+    }
 }
