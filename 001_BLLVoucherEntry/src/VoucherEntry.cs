@@ -1,4 +1,5 @@
 using BLL.DALInterface;
+using BLL.Messaging;
 using BLL.Model;
 using BLL.Model.Message;
 using BLL.Model.Voucher;
@@ -71,8 +72,27 @@ namespace BLL.VoucherEntry
 
         public bool IsValid()
         {
-            bool isValid = false;
-            return isValid;
+            foreach (MassVoucher voucher in _massVouchers)
+            {
+                string error = null;
+                if (string.IsNullOrEmpty(voucher.Project))
+                    error = MessageText.NoProjectSelected;
+                else if (string.IsNullOrEmpty(voucher.Head))
+                    error = MessageText.NoHeadSelected;
+                else if (voucher.Amount == 0)
+                    error = MessageText.AmountCannotBeZero;
+                else if (voucher.VoucherType == "Contra" && string.IsNullOrEmpty(voucher.ContraType))
+                    error = MessageText.ContraTypeIsNotSelected;
+                else if (voucher.VoucherType == "JV" && string.IsNullOrEmpty(voucher.JVDebitOrCredit))
+                    error = MessageText.JVDebitOrCreditNotSelected;
+                if (error != null)
+                {
+                    _latestMessage.MessageText = error;
+                    _latestMessage.MessageType = MessageType.Error;
+                    return false;
+                }
+            }
+            return true;
         }
 
         public Message GetMessage()
