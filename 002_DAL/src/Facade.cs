@@ -8,14 +8,14 @@ namespace DAL
     {
         public static IEnumerable<Ledger> GetSingleLedger(string projectName, string categoryName)
         {
-            var context = new SmartAccountEntities();
+            using var context = new SmartAccountEntities();
             // ToList runs the GetSingleLedger function once here, so the returned rows are already
-            // materialized and no longer read from the context.
+            // materialized before the context is disposed.
             var list = context.GetSingleLedger(projectName, categoryName).Select(r => new Ledger
             {
                 Date = r.Date,
-                Credit = (double)r.Credit,
-                Debit = (double)r.Debit,
+                Credit = r.Credit ?? 0,
+                Debit = r.Debit ?? 0,
                 VoucherNo = r.VoucherNo,
                 Note = r.Description,
             }).ToList();
