@@ -11,7 +11,7 @@ namespace DAL
             using var context = new SmartAccountEntities();
             // ToList runs the GetSingleLedger function once here, so the returned rows are already
             // materialized before the context is disposed.
-            var list = context.GetSingleLedger(projectName, categoryName).Select(r => new Ledger
+            return context.GetSingleLedger(projectName, categoryName).Select(r => new Ledger
             {
                 Date = r.Date,
                 Credit = r.Credit ?? 0,
@@ -19,7 +19,6 @@ namespace DAL
                 VoucherNo = r.VoucherNo,
                 Note = r.Description,
             }).ToList();
-            return list;
         }
     }
 }
